@@ -1,0 +1,10 @@
+using UnityEngine;
+
+[System.Serializable]
+public class makingComeTutorialHide : MonoBehaviour {
+	void  Start () {
+	}
+
+	void  Update () {
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+
+using UnityEngine;
+
+using UnityScript.Lang;
+
+[Serializable]
+public class Button_Help_load : MonoBehaviour
+{
+	private Texture2D textureNormal;
+
+	public Texture2D textureGlow;
+
+	public virtual void Start()
+	{
+		this.textureNormal = (Texture2D)this.guiTexture.texture;
+	}
+
+	public virtual void OnMouseUp()
+	{
+		this.guiTexture.texture = this.textureNormal;
+		Application.LoadLevel("Help");
+	}
+
+	public virtual void OnMouseDown()
+	{
+		AudioController.audioControlling.ControllingAudio(3);
+		this.guiTexture.texture = this.textureGlow;
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using Boo.Lang.Runtime;
+
+using UnityEngine;
+
+using UnityScript.Lang;
+
+[Serializable]
+public class Button_Home : MonoBehaviour
+{
+	private Texture2D textureNormal;
+
+	public Texture2D textureGlow;
+
+	public virtual void Start()
+	{
+		this.textureNormal = (Texture2D)this.guiTexture.texture;
+	}
+
+	public virtual void OnMouseUp()
+	{
+		this.guiTexture.texture = this.textureNormal;
+		Application.LoadLevel("FirstScreen");
+		Time.timeScale = (float)1;
+	}
+
+	public virtual void OnMouseDown()
+	{
+		AudioController.audioControlling.ControllingAudio(3);
+		this.guiTexture.texture = this.textureGlow;
+	}
+
+	public virtual void Main()
+	{
+	}
+}

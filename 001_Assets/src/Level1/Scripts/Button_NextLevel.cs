@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using Boo.Lang.Runtime;
+
+using UnityEngine;
+
+using UnityScript.Lang;
+
+[Serializable]
+public class Button_NextLevel : MonoBehaviour
+{
+	public GUITexture LoadingScreen;
+
+	public GUIText LoadingGUIText;
+
+	private Texture2D textureNormal;
+
+	public Texture2D textureGlow;
+
+	public virtual void Start()
+	{
+		this.textureNormal = (Texture2D)this.guiTexture.texture;
+	}
+
+	public virtual void OnMouseUp()
+	{
+		this.guiTexture.texture = this.textureNormal;
+		this.LoadingScreen.enabled = true;
+		this.LoadingGUIText.enabled = true;
+		print(RuntimeServices.op_Addition("before NEXT ", MissionStringSelection.LevelSelection));
+		MissionStringSelection.LevelSelection++;
+		print(RuntimeServices.op_Addition("before NEXT ", MissionStringSelection.LevelSelection));
+		Application.LoadLevel("Story_Target");
+	}
+
+	public virtual void OnMouseDown()
+	{
+		AudioController.audioControlling.ControllingAudio(3);
+		this.guiTexture.texture = this.textureGlow;
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using Boo.Lang.Runtime;
+
+using UnityEngine;
+
+using UnityScript.Lang;
+
+[Serializable]
+public class DefaultWalkingAnimation : MonoBehaviour
+{
+	public Transform LOOKEndPoint;
+
+	public Transform WalkingPersons;
+
+	public Transform LOOKStartPoint;
+
+	public Transform temporaryTargetPosition;
+
+	public BulletShooting BulletShootingScript;
+
+	public float Speed;
+
+	public DefaultWalkingAnimation()
+	{
+		this.Speed = 0.05f;
+	}
+
+	public virtual void FixedUpdate()
+	{
+		if (this.BulletShootingScript.bulletShootFlag)
+		{
+			this.transform.position = Vector3.MoveTowards(this.transform.position, this.LOOKEndPoint.position, this.Speed);
+			this.transform.LookAt(this.LOOKEndPoint.position);
+			if (this.transform.position == this.LOOKEndPoint.position)
+			{
+				this.LOOKEndPoint.position = this.LOOKStartPoint.position;
+			}
+			if (this.transform.position == this.LOOKEndPoint.position)
+			{
+				this.LOOKEndPoint.position = this.temporaryTargetPosition.position;
+			}
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
