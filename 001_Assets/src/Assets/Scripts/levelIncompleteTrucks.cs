@@ -4,7 +4,7 @@ using UnityEngine;
 public class levelIncompleteTrucks : MonoBehaviour {
 	public GameObject CarGameObject;
 	public GUITexture levelIncompleteTexture;
-	public DieAnimationForTruck DieAnimationPlayScript;
+	public AccidentDieAnimationPlay DieAnimationPlayScript;
 	public EnablingGUITextsReason EnablingGUITextsReasonScript;
 	public EnablingGUITextsReason MissionGUITextScript;
 	public HomeNextButtonsEnabling HomeNextButtonsEnabling;
@@ -14,14 +14,14 @@ public class levelIncompleteTrucks : MonoBehaviour {
 	}
 	void OnTriggerEnter (Collider hit) {
 		if (hit.gameObject.tag == "ChangeFOV") {
-			if(DieAnimationPlay.personDieNumber != 0){
+			if(AccidentDieAnimationPlay.personDieNumber != 0){
 				levelIncompleteTexture.enabled=true;
 				MissionGUITextScript.GettingGUITextParameter(MissionFail);
 				EnablingGUITextsReasonScript.GettingGUITextParameter(ConstantStrings.Mission_Target_Escaped);
 				StartCoroutine(HomeNextButtonsEnabling.EnablingButtons(false));
 				CarGameObject.rigidbody.isKinematic =true;             
 			}else{
-				if(DieAnimationForTruck.innocentPersonFlag){
+				if(AccidentDieAnimationPlay.innocentPersonFlag){
 				levelIncompleteTexture.enabled=true;
 				MissionGUITextScript.GettingGUITextParameter(MissionFail);
 				EnablingGUITextsReasonScript.GettingGUITextParameter(ConstantStrings.Mission_Target_Escaped);

@@ -60,11 +60,11 @@ public class movingCarHighway : MonoBehaviour {
 		transform.LookAt(EndPoint.position);
 		if(BulletShooting.bulletShootAlert)
 			BulletShooting.bulletShootAlert=false;
+		}
 		if(MakingCameraLerp){
 			Camera.main.fieldOfView = Mathf.Lerp(Camera.main.fieldOfView,fieldofview,4.0f * Time.deltaTime);
 			StartCoroutine(delay());
 
-		}
 		}
 	}
 	public IEnumerator Explosion(){

@@ -19,7 +19,7 @@ public class DefaultPlayAnimation : MonoBehaviour
 
 	public SmoothLookAtTarget SmoothLookAtTargetScript;
 
-	public DieAnimationPlay DieANimationPlayScript;
+	public AccidentDieAnimationPlay DieANimationPlayScript;
 
 	public int selectionEscapeAnim;
 

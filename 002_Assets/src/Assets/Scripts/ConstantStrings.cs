@@ -536,5 +536,10 @@ public class ConstantStrings : MonoBehaviour
 	public static void setSystemLanguage()
 	{
 		string lang = PlayerPrefs.GetString("language","default");
+		if(lang == "default")
+			lang = Application.systemLanguage.ToString();
+		int index = Array.IndexOf(new string[]{"English","French","German","Danish","Dutch","Italian","Spanish","Portuguese"}, lang);
+		if(index >= 0)
+			setLanguageStrings(index);
 	}	
 }

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+[System.Serializable]
+public class MissionStringSelection : MonoBehaviour {
+	public static int LevelSelection = 1;
+}

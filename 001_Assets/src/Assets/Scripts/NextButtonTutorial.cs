@@ -1,0 +1,25 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public class NextButtonTutorial : MonoBehaviour {
+	public GUIText guiTextTapNext;
+	public GUITexture TutorialNext;
+	public TapTutorialGUIText TapTutorialGUITextScript;
+	public bool stopBlinkinFlag = true;
+	public IEnumerator blink(){
+		while(stopBlinkinFlag){
+			TapTutorialGUITextScript.GUITextTapTutorial(ConstantStrings.Tap_to_Next);
+			yield return new WaitForSeconds(.01f);
+			TutorialNext.enabled=true;
+			guiTextTapNext.enabled=true;
+			yield return new WaitForSeconds(.5f);
+			guiTextTapNext.enabled=false;
+			TutorialNext.enabled=false;
+			yield return new WaitForSeconds(.5f);
+		}
+	}
+	void OnMouseUp(){
+		stopBlinkinFlag = false;
+	}
+}
