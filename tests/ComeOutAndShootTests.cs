@@ -107,6 +107,7 @@ public class ComeOutAndShootTests
 	public void ShootingCopiesTheBulletAtTheMuzzlePushesItForwardAndFlashes()
 	{
 		var scene = new CarMission();
+		PlayerLoop.Frame();
 		CarMission.Tap(scene.ComeOut);
 		PlayerLoop.Run(1);
 		var shooter = scene.Shoot.GetComponent<BulletShooting>();

@@ -31,6 +31,7 @@ public class MissionTests
 		MissionStringSelection.LevelSelection = 1;
 		var scene = new CarMission();
 		GameObject car = scene.Cars[1];
+		PlayerLoop.Frame();
 		CarMission.Tap(scene.ComeOut);
 		CarMission.Tap(scene.Right);
 		CarMission.Tap(scene.Shoot);
@@ -69,6 +70,7 @@ public class MissionTests
 	{
 		MissionStringSelection.LevelSelection = 1;
 		var scene = new CarMission();
+		PlayerLoop.Frame();
 		CarMission.Tap(scene.ComeOut);
 		CarMission.Tap(scene.Shoot);
 		CarMission.Hit(scene.Cars[0], scene.Bullet);
