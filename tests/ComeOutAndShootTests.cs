@@ -58,11 +58,9 @@ public class ComeOutAndShootTests
 		Assert.Contains(false, shown);
 
 		CarMission.Tap(scene.Shoot);
-		PlayerLoop.Run(1.5f);
 		Assert.True(BulletShootingLevel1_2.bulletShootAlert && shooter.bulletShootAlert2);
-		Assert.False(shooter.guiTextTapShoot.enabled || shooter.TutorialShoot.enabled);
-		PlayerLoop.Run(1.5f);
-		Assert.False(shooter.guiTextTapShoot.enabled);
+		PlayerLoop.Run(0.6f);
+		Assert.DoesNotContain(true, Enumerable.Range(0, 100).Select(_ => { PlayerLoop.Frame(); return shooter.guiTextTapShoot.enabled || shooter.TutorialShoot.enabled; }));
 	}
 
 	[Fact]
@@ -97,10 +95,8 @@ public class ComeOutAndShootTests
 		Assert.Contains(false, shown);
 
 		CarMission.Tap(scene.Right);
-		PlayerLoop.Run(1.2f);
-		Assert.False(tutorial.guiTextTapNext.enabled || tutorial.TutorialNext.enabled);
-		PlayerLoop.Run(1.2f);
-		Assert.False(tutorial.guiTextTapNext.enabled);
+		PlayerLoop.Run(0.6f);
+		Assert.DoesNotContain(true, Enumerable.Range(0, 100).Select(_ => { PlayerLoop.Frame(); return tutorial.guiTextTapNext.enabled || tutorial.TutorialNext.enabled; }));
 	}
 
 	[Fact]
