@@ -109,6 +109,8 @@ namespace UnityEngine
 			{
 				var clone = (Component)part.MemberwiseClone();
 				clone.gameObject = copy;
+				if (clone is MonoBehaviour script)
+					script.awoken = script.started = false;
 				copy.components.Add(clone);
 			}
 			copy.transform.parent = null;

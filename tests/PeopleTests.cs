@@ -5,25 +5,17 @@ using Xunit;
 // job 8: people and ships move and react
 public class PeopleTests
 {
-	static T Mover<T>(string name, Vector3 from, Vector3 to) where T : MonoBehaviour, new()
-	{
-		var thing = new GameObject(name);
-		thing.transform.position = from;
-		thing.AddComponent<Animation>();
-		new GameObject(name + " end").transform.position = to;
-		return thing.AddComponent<T>();
-	}
-
 	[Fact]
 	public void AWalkerReachesItsEndPointAndRaisesItsHandsAndAShipSails()
 	{
-		var scene = new CarMission();
-		var walker = Mover<movingPerson>("Walker", new Vector3(0, 0, 0), new Vector3(0, 0, 3));
-		walker.EndPoint = PlayerLoop.objects.Single(o => o.name == "Walker end").transform;
+		PlayerLoop.Reset();
+		var walker = Parts.Add<movingPerson>("Walker");
+		walker.gameObject.AddComponent<Animation>();
+		walker.EndPoint = Marker(new Vector3(0, 0, 3));
 		walker.AnimationController = walker.gameObject.AddComponent<AnimationController>();
 		walker.AnimationController.animate = walker.transform;
-		var ship = Mover<movingCargoShip>("Ship", new Vector3(50, 0, 0), new Vector3(50, 0, 100));
-		ship.EndPoint = PlayerLoop.objects.Single(o => o.name == "Ship end").transform;
+		var ship = Parts.Add<movingCargoShip>("Ship");
+		ship.EndPoint = Marker(new Vector3(0, 0, 100));
 		ship.Speed = 0.1f;
 
 		PlayerLoop.Run(1);
