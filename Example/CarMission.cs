@@ -10,6 +10,7 @@ public class CarMission
 	// the car on the left and the car on the right, the right target, and the arrows over them
 	public readonly GameObject[] Cars = new GameObject[2], Arrows = new GameObject[2];
 	public readonly AudioSource Audio;
+	public readonly HomeNextButtonsEnabling Buttons;
 	public readonly Texture2D Glow = new Texture2D { name = "glow" }, Normal = new Texture2D { name = "normal" };
 
 	public CarMission()
@@ -70,10 +71,10 @@ public class CarMission
 		next.textureGlow = Glow;
 		next.LoadingScreen = loadingScreen.guiTexture;
 		next.LoadingGUIText = LoadingText.guiText;
-		var buttons = new GameObject("Mission buttons").AddComponent<HomeNextButtonsEnabling>();
-		buttons.HomeButton = Home.guiTexture;
-		buttons.RetryButton = Retry.guiTexture;
-		buttons.NextButton = Next.guiTexture;
+		Buttons = new GameObject("Mission buttons").AddComponent<HomeNextButtonsEnabling>();
+		Buttons.HomeButton = Home.guiTexture;
+		Buttons.RetryButton = Retry.guiTexture;
+		Buttons.NextButton = Next.guiTexture;
 
 		for (int i = 0; i < 2; i++)
 		{
@@ -95,7 +96,7 @@ public class CarMission
 			car.SmoothLookAtTargetScript = aim;
 			car.EnablingGUITextsReason = MissionText.GetComponent<EnablingGUITextsReason>();
 			car.ReasonForKilledGUIText = ReasonText.GetComponent<EnablingGUITextsReason>();
-			car.HomeNextButtonsEnabling = buttons;
+			car.HomeNextButtonsEnabling = Buttons;
 			car.Car_Renderer = Cars[i].renderer;
 			car.RightCarBlast = i == 1;
 			car.carBlastCount = 1;

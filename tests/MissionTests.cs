@@ -106,7 +106,7 @@ public class MissionTests
 		highway.SmoothLookAtTarget = scene.Camera.GetComponent<SmoothLookAtTarget>();
 		highway.EnablingGUITextsReason = scene.MissionText.GetComponent<EnablingGUITextsReason>();
 		highway.ReasonForKilledGUIText = scene.ReasonText.GetComponent<EnablingGUITextsReason>();
-		highway.HomeNextButtonsEnabling = PlayerLoop.objects.Single(o => o.name == "Mission buttons").GetComponent<HomeNextButtonsEnabling>();
+		highway.HomeNextButtonsEnabling = scene.Buttons;
 		highway.Car_Renderer = car.renderer;
 		highway.RightCarBlast = right;
 		highway.Speed = 0.1f;
@@ -180,7 +180,7 @@ public class MissionTests
 		die.DieLevelIncomplete = scene.LevelIncomplete.guiTexture;
 		die.EnablingGUITextsReasonScript = scene.MissionText.GetComponent<EnablingGUITextsReason>();
 		die.ReasonForKilledGUIText = scene.ReasonText.GetComponent<EnablingGUITextsReason>();
-		die.HomeNextButtonsEnabling = PlayerLoop.objects.Single(o => o.name == "Mission buttons").GetComponent<HomeNextButtonsEnabling>();
+		die.HomeNextButtonsEnabling = scene.Buttons;
 		die.RagdollActivate = new GameObject(name + " ragdoll");
 		die.RagdollActivate.AddComponent<Rigidbody>();
 		die.RagdollActivate.SetActive(false);
@@ -259,7 +259,7 @@ public class MissionTests
 		escape.levelIncompleteTexture = scene.LevelIncomplete.guiTexture;
 		escape.MissionGUITextScript = scene.MissionText.GetComponent<EnablingGUITextsReason>();
 		escape.EnablingGUITextsReasonScript = scene.ReasonText.GetComponent<EnablingGUITextsReason>();
-		escape.HomeNextButtonsEnabling = PlayerLoop.objects.Single(o => o.name == "Mission buttons").GetComponent<HomeNextButtonsEnabling>();
+		escape.HomeNextButtonsEnabling = scene.Buttons;
 		return escape;
 	}
 
