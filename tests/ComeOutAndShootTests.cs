@@ -27,14 +27,7 @@ public class ComeOutAndShootTests
 	public void ComingOutInLevel1_2RestartsTimeAndBlinksTheShootTutorialUntilTheFirstShot()
 	{
 		var scene = new CarMission();
-		var shooter = scene.Shoot.AddComponent<BulletShootingLevel1_2>();
-		shooter.bulletShootingPoint = scene.Camera.transform;
-		shooter.bullet_Prefab = scene.BulletPrefab.rigidbody;
-		shooter.bulletFireTexture = scene.MuzzleFlash.renderer;
-		shooter.texturGlowNormal = new[] { scene.Glow, scene.Normal };
-		shooter.TutorialShoot = Parts.Gui("Shoot tutorial");
-		shooter.guiTextTapShoot = CarMission.Text("Tap to Shoot", new Vector2()).guiText;
-		shooter.TapTutorialGUITextScript = shooter.guiTextTapShoot.gameObject.AddComponent<TapTutorialGUIText>();
+		var shooter = LevelShooter<BulletShootingLevel1_2>(scene);
 		var comeOut = Parts.Add<ComeOutMouseListnerLevel1_2>("Come Out 1_2");
 		comeOut.gameObject.AddComponent<GUITexture>();
 		comeOut.shootingButton = scene.Shoot.guiTexture;
@@ -64,9 +57,10 @@ public class ComeOutAndShootTests
 	}
 
 	[Fact]
-	public void ComingOutInLevel1_3ShowsTheTargetButtonsAndBlinksTheNextTargetTutorialUntilRightIsTapped()
+	public void ComingOutInLevel1_3BlinksTheNextTargetTutorialUntilRightThenShowsShootAndBlinksItsTutorialUntilTheFirstShot()
 	{
 		var scene = new CarMission();
+		var shooter = LevelShooter<BulletShootingLevel1_3>(scene);
 		scene.Left.guiTexture.enabled = scene.Right.guiTexture.enabled = false;
 		var tutorial = scene.Right.AddComponent<NextButtonTutorial>();
 		tutorial.TutorialNext = Parts.Gui("Next tutorial");
@@ -81,6 +75,8 @@ public class ComeOutAndShootTests
 		comeOut.RightButton = scene.Right.guiTexture;
 		comeOut.LeftButton = scene.Left.guiTexture;
 		comeOut.NextButtonTutorialScript = tutorial;
+		tutorial.shootingButton = scene.Shoot.guiTexture;
+		tutorial.BulletShootingScrip = shooter;
 		PlayerLoop.Frame();
 
 		CarMission.Tap(scene.ComeOut);
@@ -93,10 +89,38 @@ public class ComeOutAndShootTests
 		Assert.Equal(ConstantStrings.Tap_to_Next, tutorial.guiTextTapNext.text);
 		Assert.Contains(true, shown);
 		Assert.Contains(false, shown);
+		Assert.False(scene.Shoot.guiTexture.enabled || shooter.guiTextTapShoot.enabled);
 
 		CarMission.Tap(scene.Right);
 		PlayerLoop.Run(0.6f);
-		Assert.DoesNotContain(true, Enumerable.Range(0, 100).Select(_ => { PlayerLoop.Frame(); return tutorial.guiTextTapNext.enabled || tutorial.TutorialNext.enabled; }));
+		var frames = Enumerable.Range(0, 100).Select(_ => { PlayerLoop.Frame(); return (next: tutorial.guiTextTapNext.enabled || tutorial.TutorialNext.enabled, shoot: shooter.guiTextTapShoot.enabled); }).ToArray();
+		Assert.DoesNotContain(true, frames.Select(frame => frame.next));
+		Assert.Contains(true, frames.Select(frame => frame.shoot));
+		Assert.Contains(false, frames.Select(frame => frame.shoot));
+		Assert.True(scene.Shoot.guiTexture.enabled);
+		Assert.Equal(ConstantStrings.Tap_to_Shoot, shooter.guiTextTapShoot.text);
+
+		CarMission.Tap(scene.Shoot);
+		PlayerLoop.Run(1.1f);
+		Assert.DoesNotContain(true, Enumerable.Range(0, 100).Select(_ => { PlayerLoop.Frame(); return shooter.guiTextTapShoot.enabled || shooter.TutorialShoot.enabled; }));
+	}
+
+	// a level's own shooting script on the Shoot button in place of the scene's, with its "Tap to Shoot" tutorial
+	// (BulletShootingLevel1_2 and BulletShootingLevel1_3 have the same fields and no common base)
+	static T LevelShooter<T>(CarMission scene) where T : Component, new()
+	{
+		Object.Destroy(scene.Shoot.GetComponent<BulletShooting>());
+		T script = scene.Shoot.AddComponent<T>();
+		dynamic shooter = script;
+		shooter.bulletShootingPoint = scene.Camera.transform;
+		shooter.bullet_Prefab = scene.BulletPrefab.rigidbody;
+		shooter.bulletFireTexture = scene.MuzzleFlash.renderer;
+		shooter.texturGlowNormal = new[] { scene.Glow, scene.Normal };
+		shooter.TutorialShoot = Parts.Gui("Shoot tutorial");
+		GUIText text = CarMission.Text("Tap to Shoot", new Vector2()).guiText;
+		shooter.guiTextTapShoot = text;
+		shooter.TapTutorialGUITextScript = text.gameObject.AddComponent<TapTutorialGUIText>();
+		return script;
 	}
 
 	[Fact]
@@ -135,12 +159,7 @@ public class ComeOutAndShootTests
 	public void TheLevel1_3ShotStopsItsTutorialAndRaisesItsAlertsOnce()
 	{
 		var scene = new CarMission();
-		Object.Destroy(scene.Shoot.GetComponent<BulletShooting>());
-		var shooter = scene.Shoot.AddComponent<BulletShootingLevel1_3>();
-		shooter.bulletShootingPoint = scene.Camera.transform;
-		shooter.bullet_Prefab = scene.BulletPrefab.rigidbody;
-		shooter.bulletFireTexture = scene.MuzzleFlash.renderer;
-		shooter.texturGlowNormal = new[] { scene.Glow, scene.Normal };
+		var shooter = LevelShooter<BulletShootingLevel1_3>(scene);
 		PlayerLoop.Frame();
 
 		CarMission.Tap(scene.Shoot);

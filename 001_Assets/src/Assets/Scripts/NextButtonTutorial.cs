@@ -6,6 +6,8 @@ public class NextButtonTutorial : MonoBehaviour {
 	public GUIText guiTextTapNext;
 	public GUITexture TutorialNext;
 	public TapTutorialGUIText TapTutorialGUITextScript;
+	public GUITexture shootingButton;
+	public BulletShootingLevel1_3 BulletShootingScrip;
 	public bool stopBlinkinFlag = true;
 	public IEnumerator blink(){
 		while(stopBlinkinFlag){
@@ -20,6 +22,10 @@ public class NextButtonTutorial : MonoBehaviour {
 		}
 	}
 	void OnMouseUp(){
+		if(stopBlinkinFlag){
+			shootingButton.enabled=true;
+			StartCoroutine(BulletShootingScrip.blink());
+		}
 		stopBlinkinFlag = false;
 	}
 }
