@@ -128,6 +128,7 @@ public class MissionTests
 
 		highway.gameObject.SendMessage("OnTriggerEnter", Parts.Tagged("logs"));
 		PlayerLoop.Run(0.5f);
+		highway.gameObject.SendMessage("OnTriggerEnter", Parts.Tagged("logs"));
 		Assert.True(highway.transform.position == stopped);
 		Assert.NotSame(highway.transform, secondCamera.target);
 		PlayerLoop.Run(0.6f);
@@ -137,7 +138,8 @@ public class MissionTests
 		Assert.True(Camera.main.fieldOfView < 30);
 		PlayerLoop.Run(0.8f);
 		Assert.False(highway.MakingCameraLerp);
-		Assert.Contains(PlayerLoop.objects, o => o.name == "Explosion" && o.transform.parent == highway.transform);
+		Assert.Single(PlayerLoop.objects, o => o.name == "Explosion" && o.transform.parent == highway.transform);
+		Assert.Equal(-1, movingCarHighway.StaticCarBlastNo);
 		Assert.Equal("car_blast", scene.Audio.played.Last().name);
 		Assert.Equal(0.1f, highway.Car_Renderer.material.color.r);
 		Assert.False(highway.animation.isPlaying);

@@ -41,6 +41,7 @@ public class movingCarHighway : MonoBehaviour {
 	IEnumerator OnTriggerEnter (Collider hit) {
 		if (hit.gameObject.tag == "logs") {
 			if(OneShotExplosion){
+				OneShotExplosion=false;
 				MakingCarSlow=false;
 				StaticCarBlastNo--; 
 				yield return new WaitForSeconds(1);
@@ -50,7 +51,6 @@ public class movingCarHighway : MonoBehaviour {
 				StartCoroutine(Explosion());
 				Speed = 0;
 				StartCoroutine(delayForLevelTexture());
-				OneShotExplosion=false;
 			}
 		}
 	}
