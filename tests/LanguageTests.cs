@@ -31,9 +31,11 @@ public class LanguageTests
 		ConstantStrings.setLanguageStrings(0);
 		Assert.Equal(("Come out from car", "   ", "Kill him"), (ConstantStrings.ComeOut, ConstantStrings.Loading_Text, ConstantStrings.Mission_Objective_01));
 		ConstantStrings.setLanguageStrings(1);
-		Assert.Equal(("Come out of the Car", "L o a d i n g . . . ", "ffKill him"), (ConstantStrings.ComeOut, ConstantStrings.Loading_Text, ConstantStrings.Mission_Objective_01));
+		Assert.Equal(("Come out of the Car", "L o a d i n g . . . ", "Kill him"), (ConstantStrings.ComeOut, ConstantStrings.Loading_Text, ConstantStrings.Mission_Objective_01));
+		Assert.StartsWith("Guy from", ConstantStrings.Mission_Intel_01);
 		ConstantStrings.setLanguageStrings(3);
-		Assert.Equal("dddKill him", ConstantStrings.Mission_Objective_01);
+		Assert.Equal(("Parker Junior", "Kill him"), (ConstantStrings.Mission_Target_01, ConstantStrings.Mission_Objective_01));
+		Assert.StartsWith("Guy from", ConstantStrings.Mission_Intel_01);
 
 		new Constant_Strings_().setLangStrings();
 		Assert.Equal(("Come out from car", "L o a d i n g . . . ", "Target Escaped..."), (ConstantStrings.ComeOut, ConstantStrings.Loading_Text, ConstantStrings.Mission_Target_Escaped));
@@ -53,10 +55,10 @@ public class LanguageTests
 		ConstantStrings.setSystemLanguage();
 		Assert.Equal(("Come out from car", "   "), (ConstantStrings.ComeOut, ConstantStrings.Loading_Text));
 
-		ConstantStrings.setLanguageStrings(3);
+		ConstantStrings.setLanguageStrings(0);
 		Application.systemLanguage = SystemLanguage.French;
 		ConstantStrings.setSystemLanguage();
-		Assert.Equal("ffKill him", ConstantStrings.Mission_Objective_01);
+		Assert.Equal(("L o a d i n g . . . ", "Kill him"), (ConstantStrings.Loading_Text, ConstantStrings.Mission_Objective_01));
 
 		string[] before = Strings();
 		PlayerPrefs.SetString("language", "Klingon");

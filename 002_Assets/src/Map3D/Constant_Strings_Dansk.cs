@@ -291,9 +291,9 @@ public Constant_Strings_Dansk()
 	Mission_Failed = "Mission Failed";
 	Mission_Target_Escaped =  "Target Escaped...";
 	
-	Mission_Target_01 = "dddddParker Junior";
-	Mission_Intel_01 = "dddddGuy from the Drug Mafia. He is selling on \nthe other mafia.";
-	Mission_Objective_01 = "dddKill him";
+	Mission_Target_01 = "Parker Junior";
+	Mission_Intel_01 = "Guy from the Drug Mafia. He is selling on \nthe other mafia.";
+	Mission_Objective_01 = "Kill him";
 	Mission_Complete_Reason_01 = "Impressed! with your first mission";
 	Mission_Failed_Reason_01 = "Target Missed!";
 	

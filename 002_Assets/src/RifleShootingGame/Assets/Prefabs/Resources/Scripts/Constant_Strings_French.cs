@@ -37,8 +37,8 @@ public class Constant_Strings_French : MonoBehaviour
 	private string Mission_Target_Escaped = "Target Escaped...";
 	
 	private string Mission_Target_01 = "Parker Junior" ;
-	private string Mission_Intel_01 = "fffGuy from the Drug Mafia. He is selling on \nthe other mafia.";
-	private string Mission_Objective_01 = "ffKill him" ;
+	private string Mission_Intel_01 = "Guy from the Drug Mafia. He is selling on \nthe other mafia.";
+	private string Mission_Objective_01 = "Kill him" ;
 	private string Mission_Complete_Reason_01 = "Impressed! with your first mission";
 	private string Mission_Failed_Reason_01 = "Target Missed!";
 	
