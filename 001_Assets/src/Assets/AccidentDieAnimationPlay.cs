@@ -53,7 +53,7 @@ public class AccidentDieAnimationPlay : MonoBehaviour
 			{
 				tempDieFlag=false;
 				RagdollActivate.SetActive(true);
-				AudioController.audioControlling.ControllingAudio(1);
+				AudioController.audioControlling.ControllingAudio(ConstantAudio.MAN_DIE);
 				RagdollActivate.rigidbody.AddForce(Vector3.forward*3000);
 				Transform deadBlood = Instantiate(blood,RagdollActivate.transform.position,Quaternion.identity) as Transform;
 			

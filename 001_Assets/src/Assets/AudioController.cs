@@ -24,39 +24,39 @@ public class AudioController : MonoBehaviour
     {
 		switch(Key)
 		{
-			case 0:
+			case ConstantAudio.BULLET:
 				audio.PlayOneShot(bulletSound,1f);
 			break;
 			
-			case 1:
+			case ConstantAudio.MAN_DIE:
 				audio.PlayOneShot(Man_Die_Sound,1f);
 			break;
 			
-			case 2:
+			case ConstantAudio.COME_OUT:
 				audio.PlayOneShot(come_out,.5f);
 			break;
 			
-			case 3:
+			case ConstantAudio.BUTTON_PRESS:
 				audio.PlayOneShot(Button_press,1f);
 			break;
 			
-			case 4:
+			case ConstantAudio.MISSION_BUTTON:
 				audio.PlayOneShot(Mission_Button,1f);
 			break;
 			
-			case 5:
+			case ConstantAudio.MISSION_ACCOMPLISHED:
 				audio.PlayOneShot(Mission_Acconplished,1f);
 			break;
 			
-			case 6:
+			case ConstantAudio.CAR_BLAST:
 				audio.PlayOneShot(car_blast,1f);
 			break;
 			
-			case 7:
+			case ConstantAudio.WODDEN_LOGS:
 				audio.PlayOneShot(wodden_logs,1f);
 			break;
 			
-			case 8:
+			case ConstantAudio.GLASS_BREAK:
 				audio.PlayOneShot(glass_break,1f);
 			break;
 			}

@@ -24,7 +24,7 @@ public class BulletShooting : MonoBehaviour
 
    public virtual IEnumerator OnMouseDown ()
    {
-   	   AudioController.audioControlling.ControllingAudio(0);   
+   	   AudioController.audioControlling.ControllingAudio(ConstantAudio.BULLET);   
    	   guiTexture.texture = texturGlowNormal[0]; 
 	   Rigidbody bullet = Instantiate(bullet_Prefab,bulletShootingPoint.transform.position,bulletShootingPoint.transform.localRotation) as Rigidbody;  
 	   bullet.AddForce(bulletShootingPoint.transform.forward * 50000);

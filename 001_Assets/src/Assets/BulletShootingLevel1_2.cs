@@ -33,7 +33,7 @@ public class BulletShootingLevel1_2 : MonoBehaviour
    	  
    	    guiTexture.texture = texturGlowNormal[0];
    	   
-   	 	AudioController.audioControlling.ControllingAudio(0);
+   	 	AudioController.audioControlling.ControllingAudio(ConstantAudio.BULLET);
 	    Rigidbody bullet = Instantiate(bullet_Prefab,bulletShootingPoint.transform.position,bulletShootingPoint.transform.localRotation) as Rigidbody;  
 	    bullet.AddForce(bulletShootingPoint.transform.forward * 30000);
       

@@ -65,7 +65,7 @@ public class movingCar : MonoBehaviour {
 	}
 	public void Explosion(){
 		Transform explosion1 = Instantiate(carExplosion,gameObject.transform.position,Quaternion.identity) as Transform;
-		AudioController.audioControlling.ControllingAudio(6) ;          
+		AudioController.audioControlling.ControllingAudio(ConstantAudio.CAR_BLAST) ;          
 		explosion1.transform.parent = transform;  
 		Color color = new Color(0.1f, 0.25f, 0.15f, 10);
 		Car_Renderer.renderer.material.color =color;
@@ -83,7 +83,7 @@ public class movingCar : MonoBehaviour {
 			yield return new WaitForSeconds(3);
 			if(LevelIncomplete.enabled ==false){
 				levelComplete.enabled=true;
-				AudioController.audioControlling.ControllingAudio(5);
+				AudioController.audioControlling.ControllingAudio(ConstantAudio.MISSION_ACCOMPLISHED);
 				StopCar.rigidbody.isKinematic =true;
 				EnablingGUITextsReason.GettingGUITextParameter(MissionComplete);
 				ReasonForKilledGUIText.GettingGUITextParameter(StaticVariables.Mission_Complete_Reason);

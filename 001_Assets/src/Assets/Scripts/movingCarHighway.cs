@@ -71,7 +71,7 @@ public class movingCarHighway : MonoBehaviour {
 		yield return new WaitForSeconds(1);
 		Transform explosion1 = Instantiate(carExplosion,gameObject.transform.position,Quaternion.identity) as Transform;
 		gameObject.animation.Stop();
-		AudioController.audioControlling.ControllingAudio(6) ;          
+		AudioController.audioControlling.ControllingAudio(ConstantAudio.CAR_BLAST) ;          
 		explosion1.transform.parent = transform;  
 		Color color = new Color(0.1f, 0.25f, 0.15f, 10);
 		Car_Renderer.renderer.material.color =color;

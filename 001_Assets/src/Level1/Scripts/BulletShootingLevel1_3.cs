@@ -56,7 +56,7 @@ public class BulletShootingLevel1_3 : MonoBehaviour
 
 	public virtual IEnumerator OnMouseDown()
 	{
-		AudioController.audioControlling.ControllingAudio(0);
+		AudioController.audioControlling.ControllingAudio(ConstantAudio.BULLET);
 		this.guiTexture.texture = this.texturGlowNormal[0];
 		//shooting bullet with adding force ...
 		Rigidbody bullet = (Rigidbody)UnityEngine.Object.Instantiate(this.bullet_Prefab, this.bulletShootingPoint.transform.position, this.bulletShootingPoint.transform.localRotation);

@@ -24,7 +24,7 @@ public class Button_Help_load : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		AudioController.audioControlling.ControllingAudio(3);
+		AudioController.audioControlling.ControllingAudio(ConstantAudio.BUTTON_PRESS);
 		this.guiTexture.texture = this.textureGlow;
 	}
 

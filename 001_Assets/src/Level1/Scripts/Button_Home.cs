@@ -28,7 +28,7 @@ public class Button_Home : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		AudioController.audioControlling.ControllingAudio(3);
+		AudioController.audioControlling.ControllingAudio(ConstantAudio.BUTTON_PRESS);
 		this.guiTexture.texture = this.textureGlow;
 	}
 

@@ -36,7 +36,7 @@ public class Button_NextLevel : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		AudioController.audioControlling.ControllingAudio(3);
+		AudioController.audioControlling.ControllingAudio(ConstantAudio.BUTTON_PRESS);
 		this.guiTexture.texture = this.textureGlow;
 	}
 
