@@ -55,7 +55,7 @@ public class AccidentDieAnimationPlay : MonoBehaviour
 				RagdollActivate.SetActive(true);
 				AudioController.audioControlling.ControllingAudio(ConstantAudio.MAN_DIE);
 				RagdollActivate.rigidbody.AddForce(Vector3.forward*3000);
-				Transform deadBlood = Instantiate(blood,RagdollActivate.transform.position,Quaternion.identity) as Transform;
+				Instantiate(blood,RagdollActivate.transform.position,Quaternion.identity);
 			
 				if(MarkingInnocentFlag)
 				personDieNumber--;

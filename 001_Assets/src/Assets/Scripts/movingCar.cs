@@ -99,11 +99,10 @@ public class movingCar : MonoBehaviour {
 		}
 	}
 	public void Arrow(){
-		bool isTrue = true;
 		if(SmoothLookAtTargetScript.target==gz){
 			if(ArrowEnabling)
 				ArrowEnablingGameObject.SetActive(true);
-			if(MakingCameraLerp == isTrue){
+			if(MakingCameraLerp){
 				ArrowEnablingGameObject.SetActive(false);
 				ArrowEnabling=false;
 			}

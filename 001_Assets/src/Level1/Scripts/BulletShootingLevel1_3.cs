@@ -60,7 +60,7 @@ public class BulletShootingLevel1_3 : MonoBehaviour
 		this.guiTexture.texture = this.texturGlowNormal[0];
 		//shooting bullet with adding force ...
 		Rigidbody bullet = (Rigidbody)UnityEngine.Object.Instantiate(this.bullet_Prefab, this.bulletShootingPoint.transform.position, this.bulletShootingPoint.transform.localRotation);
-		bullet.AddForce(this.bulletShootingPoint.transform.forward * (float)30000);
+		bullet.AddForce(this.bulletShootingPoint.transform.forward * 30000);
 		this.bulletFireTexture.enabled = true;
 		yield return new WaitForSeconds(0.01f);
 		this.bulletFireTexture.enabled = false;

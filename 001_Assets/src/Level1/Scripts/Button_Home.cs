@@ -23,7 +23,7 @@ public class Button_Home : MonoBehaviour
 	{
 		this.guiTexture.texture = this.textureNormal;
 		Application.LoadLevel("FirstScreen");
-		Time.timeScale = (float)1;
+		Time.timeScale = 1;
 	}
 
 	public virtual void OnMouseDown()

@@ -37,7 +37,7 @@ public class ComeOutMouseListnerLevel1_2 : MonoBehaviour
 	public virtual void OnMouseUp()
 	{
 		this.guiTexture.texture = this.textureNormal;
-		Time.timeScale = (float)1;
+		Time.timeScale = 1;
 		StartCoroutine_Auto(this.BulletShootingScrip.blink());
 		SmoothLookAtTarget.comeOutFlag = !SmoothLookAtTarget.comeOutFlag;
 		this.TargetGUI.enabled = !this.TargetGUI.enabled;

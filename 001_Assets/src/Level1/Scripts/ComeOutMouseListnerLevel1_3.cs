@@ -37,7 +37,7 @@ public class ComeOutMouseListnerLevel1_3 : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		this.guiTexture.texture = this.texturGlowNormal[0];
-		Time.timeScale = (float)1;
+		Time.timeScale = 1;
 		SmoothLookAtTarget.comeOutFlag = !SmoothLookAtTarget.comeOutFlag;
 		this.TargetGUI.enabled = !this.TargetGUI.enabled;
 		this.guiTextTap.enabled = false;

@@ -53,11 +53,10 @@ public class DefaultPlayAnimation : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool expectedLerp = true;
 		if (this.SmoothLookAtTargetScript.target == this.TargetCube && this.ArrowEnabling)
 		{
 			this.ArrowEnablingGameObject.SetActive(true);
-			if (this.DieANimationPlayScript.MakingCameraLerp == expectedLerp)
+			if (this.DieANimationPlayScript.MakingCameraLerp)
 			{
 				this.ArrowEnablingGameObject.SetActive(false);
 				this.ArrowEnabling = false;
