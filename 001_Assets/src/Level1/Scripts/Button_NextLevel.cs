@@ -1,11 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
-
-using Boo.Lang.Runtime;
 
 using UnityEngine;
-
-using UnityScript.Lang;
 
 [Serializable]
 public class Button_NextLevel : MonoBehaviour
@@ -28,9 +23,9 @@ public class Button_NextLevel : MonoBehaviour
 		this.guiTexture.texture = this.textureNormal;
 		this.LoadingScreen.enabled = true;
 		this.LoadingGUIText.enabled = true;
-		print(RuntimeServices.op_Addition("before NEXT ", MissionStringSelection.LevelSelection));
+		print("before NEXT " + MissionStringSelection.LevelSelection);
 		MissionStringSelection.LevelSelection++;
-		print(RuntimeServices.op_Addition("before NEXT ", MissionStringSelection.LevelSelection));
+		print("before NEXT " + MissionStringSelection.LevelSelection);
 		Application.LoadLevel("Story_Target");
 	}
 

@@ -1,12 +1,7 @@
 using System;
 using System.Collections;
-using System.Runtime.CompilerServices;
-
-using Boo.Lang.Runtime;
 
 using UnityEngine;
-
-using UnityScript.Lang;
 
 [Serializable]
 public class ComeOutMouseListnerLevel1_3 : MonoBehaviour

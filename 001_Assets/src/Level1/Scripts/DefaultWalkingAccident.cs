@@ -1,11 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
-
-using Boo.Lang.Runtime;
 
 using UnityEngine;
-
-using UnityScript.Lang;
 
 [Serializable]
 public class DefaultWalkingAccident : MonoBehaviour
