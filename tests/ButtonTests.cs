@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// jobs 9 (pause and resume), 10 (mission-end buttons) and 11 (help)
+// pause and resume, the mission-end buttons and help
 public class ButtonTests
 {
 	[Fact]

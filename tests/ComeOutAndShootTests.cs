@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// jobs 1 (come out of the car), 2 (shoot) and 3 (next / previous target)
+// coming out of the car, shooting and the next / previous target
 public class ComeOutAndShootTests
 {
 	[Fact]

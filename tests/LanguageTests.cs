@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// jobs 14 (languages) and 15 (mission reasons)
+// languages and mission reasons
 public class LanguageTests
 {
 	static string[] Strings() => typeof(ConstantStrings).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (string)f.GetValue(null)).ToArray();

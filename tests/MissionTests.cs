@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// jobs 4 (car-target mission), 5 (highway), 6 (accident), 7 (truck escapes)
+// the car-target, highway, accident and truck-escape missions
 public class MissionTests
 {
 	static void AssertEnd(CarMission scene, bool accomplished, string reason)

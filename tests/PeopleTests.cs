@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// job 8: people and ships move and react
+// people and ships move and react
 public class PeopleTests
 {
 	[Fact]

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// jobs 12 (screen fitting) and 13 (sounds)
+// screen fitting and sounds
 public class ScreenAndSoundTests
 {
 	[Theory]

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class Constant_Strings_English : MonoBehaviour {//<- Constant_Strings_English.cs
+public class Constant_Strings_English : MonoBehaviour {
 
 	private string Mission_Selection = "Select  Mission";
 	private string Mission_Number = "Mission ";
