@@ -4,11 +4,10 @@ public class AnimationController : MonoBehaviour
 {
 	
 	public Transform animate;
-	 int i;
 	
-	public virtual void EscapeAnimations(int i)
+	public virtual void EscapeAnimations(int animationSelection)
 	{
-		switch(i)
+		switch(animationSelection)
 		{
 		case 0:
 			animate.animation.CrossFade("running");	
